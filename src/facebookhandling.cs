@@ -24,12 +24,12 @@ public class facebookhandling : MonoBehaviour
 
     public void share()
     {
-        // Both share and facebooklike use the "once" key, so opening the page from either blocks
-        // the other. An unset key reads 0, so the first call opens it.
+        // Both share and facebooklike use the "once" key, so sharing or opening the page from either
+        // blocks the other. An unset key reads 0, so the first call shares the page.
         if (PlayerPrefs.GetInt("once") != 3)
         {
 
-            Application.OpenURL("https://www.facebook.com/ExampleStudio/");
+            FB.ShareLink(new Uri("https://www.facebook.com/ExampleStudio/"), callback: onshare);
 
             PlayerPrefs.SetInt("once", 3);
         }

@@ -4,8 +4,8 @@ public class showban : MonoBehaviour
 {
     public void sho()
     {
-        // The shared flag is set to true first, then the banner call runs on the manager instance.
-        Adsmanager.hidebanner = true;
+        // The shared flag is set to false first, then the banner call runs on the manager instance.
+        Adsmanager.hidebanner = false;
         Adsmanager.instance.ShowBannerAds();
     }
 }
